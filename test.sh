@@ -1,0 +1,3 @@
+[ "$(dotnet run)" = "Heyzap YOUR_HEYZAP_PUBLISHER_ID
+banner YOUR_ADMOB_BANNER_UNIT_ID top
+interstitial YOUR_ADMOB_INTERSTITIAL_UNIT_ID" ]
